@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
+using Process = System.Diagnostics.Process;
 
 namespace InstallToolboxControls
 {
