@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using ElreNix.Design;
 
 namespace ElreNix.Example
@@ -10,24 +11,21 @@ namespace ElreNix.Example
 	{
 		static int Main(string[] args)
 		{
-			switch (args.Length == 1 ? args[0] : "")
+			Dictionary<string, string> looks = new Dictionary<string, string>
 			{
-				case "elreNix":
-					Console.Write(CSS.elreNix);
-					return 0;
-				case "elreNixRed":
-					Console.Write(CSS.elreNixRed);
-					return 0;
-				case "elreNixGray":
-					Console.Write(CSS.elreNixGray);
-					return 0;
-				case "RoundedCorners":
-					Console.Write(CSS.RoundedCorners);
-					return 0;
-				default:
-					Console.WriteLine("elreNix, elreNixRed, elreNixGray or RoundedCorners");
-					return 1;
+				{ "elreNix", CSS.elreNix },
+				{ "elreNixRed", CSS.elreNixRed },
+				{ "elreNixGray", CSS.elreNixGray },
+				{ "RoundedCorners", CSS.RoundedCorners },
+			};
+			string css;
+			if (args.Length != 1 || !looks.TryGetValue(args[0], out css))
+			{
+				Console.WriteLine(string.Join(", ", looks.Keys));
+				return 1;
 			}
+			Console.Write(css);
+			return 0;
 		}
 	}
 }
