@@ -72,6 +72,7 @@ namespace InstallToolboxControls
             // ElreNix.dll are expected beside the executable, and each path adds its own
             // separator.
             string deployDir = GetType().Assembly.Location.Substring(0, GetType().Assembly.Location.LastIndexOf('\\'));
+            DTE DTE = null;
 
             try
             {
@@ -91,7 +92,7 @@ namespace InstallToolboxControls
                     // This starts a separate Visual Studio process and drives it through
                     // automation. Every later DTE call crosses process boundaries and can be
                     // rejected while the IDE is busy, which is what the message filter retries.
-                    DTE DTE = (DTE)Activator.CreateInstance(comType, true);
+                    DTE = (DTE)Activator.CreateInstance(comType, true);
                     if (DTE == null)
                     {
                         lbinstallationDesc.Text += string.Format("\r\nUnable to create an instance of Microsoft Visual Studio {0} for installation, installation for Visual Studio {1} is stopped.", title, title);
@@ -159,6 +160,7 @@ namespace InstallToolboxControls
 
                     lbinstallationDesc.Text += string.Format("\r\nElreNix controls installed into Visual Studio {0} Toolbox.", title);
                     Marshal.ReleaseComObject(DTE);
+                    DTE = null;
                 }
                 else
                 {
@@ -423,8 +425,11 @@ namespace InstallToolboxControls
             catch (Exception ex)
             {
                 // An exception stops every template that was not yet copied. Steps that already
-                // finished remain in place and their lines remain in the log.
+                // finished remain in place and their lines remain in the log. A Visual Studio
+                // instance that is still held is released, so it does not stay running.
                 lbinstallationDesc.Text += "\r\nError during installation, error reason:" + ex.Message;
+                if (DTE != null)
+                    Marshal.ReleaseComObject(DTE);
             }
         }
 
@@ -433,9 +438,10 @@ namespace InstallToolboxControls
             string deployDir = GetType().Assembly.Location.Substring(0, GetType().Assembly.Location.LastIndexOf('\\'));
 
             // The same ProgID scheme as the install path, so version selects both the Visual
-            // Studio instance and the registry key.
+            // Studio instance and the registry key. A version that is not registered gives a null
+            // type, and then no instance, which is reported as not found below.
             Type comType = Type.GetTypeFromProgID("VisualStudio.DTE." + version + ".0");
-            DTE DTE = (DTE)Activator.CreateInstance(comType, true);
+            DTE DTE = comType == null ? null : (DTE)Activator.CreateInstance(comType, true);
 
             if (DTE == null)
             {
@@ -460,8 +466,15 @@ namespace InstallToolboxControls
             }
 
             // The same registry lookup and default folder as the install path. Uninstall therefore
-            // removes files only from the folder that install would have written to.
-            string personalList = Registry.GetValue("HKEY_CURRENT_USER\\Software\\Microsoft\\VisualStudio\\" + version + ".0", "UserProjectTemplatesLocation", Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\Visual Studio " + title + "\\Templates\\ProjectTemplates").ToString();
+            // removes files only from the folder that install would have written to. A null means
+            // this version has no key for the current user, so install wrote no templates either.
+            string personalList = Registry.GetValue("HKEY_CURRENT_USER\\Software\\Microsoft\\VisualStudio\\" + version + ".0", "UserProjectTemplatesLocation", Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\Visual Studio " + title + "\\Templates\\ProjectTemplates")?.ToString();
+            if (personalList == null)
+            {
+                lbinstallationDesc.Text += string.Format("\r\nUser templates location for Visual Studio {0} not found. Templates not removed.", title);
+                Marshal.ReleaseComObject(DTE);
+                return;
+            }
 
             //Remove ElreNix starter kit  for Csharp
             String filename = "C:\\ElreNix starter kit for Csharp.zip";

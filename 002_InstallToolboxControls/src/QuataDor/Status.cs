@@ -225,10 +225,11 @@ namespace QuataDor
                 // Any failure while reporting options is swallowed, so a missing network never
                 // stops the wizard from finishing.
                 WebClient client = new WebClient();
-                // The form body is built by hand. bool.ToString gives "True"/"False" for the
-                // master flag, and the literals are lower case, e.g.
+                // The form body is built by hand. bool.ToString gives "True"/"False" for each
+                // version's flag, set when the master box is checked and that version was
+                // detected, and the literals are lower case, e.g.
                 // "VS2005=True&VS2005CSharp=true&VS2005VB=false...".
-                String data = "VS2005=" + VisualStudio.Checked;
+                String data = "VS2005=" + (VisualStudio.Checked && visualStudio2005 != null);
                 if (VisualStudioCSharp.Checked == true && VisualStudioCSharp.Enabled)
                 {
                     data += "&VS2005CSharp=true";
@@ -245,7 +246,7 @@ namespace QuataDor
                 {
                     data += "&VS2005VB=false";
                 }
-                data += "&VS2008=" + VisualStudio.Checked;
+                data += "&VS2008=" + (VisualStudio.Checked && visualStudio2008 != null);
                 if (VisualStudioCSharp.Checked == true && VisualStudioCSharp.Enabled)
                 {
                     data += "&VS2008CSharp=true";
@@ -262,6 +263,7 @@ namespace QuataDor
                 {
                     data += "&VS2008VB=false";
                 }
+                data += "&VS2010=" + (VisualStudio.Checked && visualStudio2010 != null);
                 client.Headers.Add("Content-Type", "application/x-www-form-urlencoded");
                 byte[] buffer = Encoding.ASCII.GetBytes(data);
                 client.UploadData("http://vendor.example/examples/uploadinstall.aspx", "POST", buffer);
