@@ -44,8 +44,7 @@ namespace InstallToolboxControls
         /// </summary>
         public bool DetectVisualStudio()
         {
-            Process[] processArray = Process.GetProcesses();
-            foreach (Process p in processArray)
+            foreach (Process p in Process.GetProcesses())
             {
                 try
                 {
@@ -58,7 +57,7 @@ namespace InstallToolboxControls
                         }
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                 }
             }
@@ -435,8 +434,6 @@ namespace InstallToolboxControls
 
         public void UninstallControl(TextBox lbinstallationDesc, string title, int version)
         {
-            string deployDir = GetType().Assembly.Location.Substring(0, GetType().Assembly.Location.LastIndexOf('\\'));
-
             // The same ProgID scheme as the install path, so version selects both the Visual
             // Studio instance and the registry key. A version that is not registered gives a null
             // type, and then no instance, which is reported as not found below.

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Text;
 using System.Net;
-using System.Reflection;
 
 namespace QuataDor
 {
