@@ -552,7 +552,7 @@ namespace InstallToolboxControls
             CoRegisterMessageFilter(null, out oldFilter);
         }
 
-        #region IMessageFilter Members
+        #region IOleMessageFilter Members
 
         /// <summary>
         /// Returning 0 (SERVERCALL_ISHANDLED) accepts every incoming call. This process only makes

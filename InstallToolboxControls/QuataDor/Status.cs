@@ -288,7 +288,7 @@ namespace QuataDor
         /// Wired to the master box's CheckStateChanged. Setting Checked in the constructor already
         /// raises it.
         /// </summary>
-        private void VisualStudio2005_CheckStateChanged(object sender, EventArgs e)
+        private void VisualStudio_CheckStateChanged(object sender, EventArgs e)
         {
             if (VisualStudio.Checked)
             {
@@ -397,7 +397,7 @@ namespace QuataDor
             }
         }
 
-        private void linkLabel1_Click(object sender, EventArgs e)
+        private void UnableToInstall_Click(object sender, EventArgs e)
         {
             try
             {
@@ -465,7 +465,7 @@ namespace QuataDor
             this.VisualStudio.TabIndex = 0;
             this.VisualStudio.Text = "ElreNix ASP.NET Controls into Microsoft Visual Studio 2005/2008/2010";
             this.VisualStudio.UseVisualStyleBackColor = true;
-            this.VisualStudio.CheckStateChanged += new EventHandler(this.VisualStudio2005_CheckStateChanged);
+            this.VisualStudio.CheckStateChanged += new EventHandler(this.VisualStudio_CheckStateChanged);
             // 
             // groupBox1
             // 
@@ -665,7 +665,7 @@ namespace QuataDor
             this.UnableToInstall.TabIndex = 8;
             this.UnableToInstall.TabStop = true;
             this.UnableToInstall.Text = "Help needed: Visual Studio 2005 / 2008 not detected";
-            this.UnableToInstall.Click += new EventHandler(this.linkLabel1_Click);
+            this.UnableToInstall.Click += new EventHandler(this.UnableToInstall_Click);
             // 
             // Status
             // 
