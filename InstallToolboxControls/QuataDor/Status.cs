@@ -112,7 +112,7 @@ namespace QuataDor
             // stepCount is at least 1, so this never divides by zero. Integer division can leave a
             // remainder: with the master box checked and both kits selected, stepCount is 4 and
             // Step is 25, but with three steps Step is 33, so the bar stops at 99.
-            pbInstallation.Step = 100/stepCount;
+            pbInstallation.Step = pbInstallation.Maximum/stepCount;
             pbInstallation.PerformStep();
 
             Start.Enabled = false;
